@@ -1,0 +1,8 @@
+using Uno.UX;
+public class HangulText: Fuse.Controls.Text
+{
+    [UXConstructor]
+    public HangulText()
+    {
+    }
+}

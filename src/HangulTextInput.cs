@@ -1,0 +1,8 @@
+using Uno.UX;
+public class HangulTextInput: Fuse.Controls.TextInput
+{
+    [UXConstructor]
+    public HangulTextInput()
+    {
+    }
+}
