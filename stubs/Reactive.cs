@@ -43,7 +43,7 @@ namespace Fuse.Reactive
 		/// Serves FuseJS/Observable; any other name throws a JavaScript Error.
 		JsValue Require(JsValue self, JsValue[] args)
 		{
-			var name = args.Length > 0 ? args[0].ToString() : "";
+			var name = args.At(0).ToString();
 			if (name != "FuseJS/Observable")
 				throw new JavaScriptException(Engine.Intrinsics.Error, "Cannot find module '" + name + "'");
 			if (!modules.TryGetValue(name, out var exports))
@@ -85,8 +85,9 @@ namespace Fuse.Reactive
 
 		protected override void OnRooted()
 		{
-			var engine = FindDataContext().Engine;
-			var observable = FindDataContext().Exports.Get(Key);
+			var script = FindDataContext();
+			var engine = script.Engine;
+			var observable = script.Exports.Get(Key);
 			var subscriber = new ClrFunction(engine, "subscriber", (self, args) =>
 			{
 				Write(args[0].Get("value"));

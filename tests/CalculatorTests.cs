@@ -26,10 +26,13 @@ public class CalculatorTests
         var app = new MainView();
         app.text2.Value = "87.745";
         app.basicVal.Value = "100000000";
-        // exact results stay as they are, floating-point noise aside
         Assert.Equal(new[] { "89,499,900", "87,745,000", "85,990,100" }, Results(app));
         app.basicVal.Value = "123456789";
         Assert.Equal(new[] { "110,493,703", "108,327,160", "106,160,617" }, Results(app));
+        // 13,260,000 x 80.495 % is 10,673,637 exactly, but 10,673,637.000000002 in floating point
+        app.basicVal.Value = "13000000";
+        app.text2.Value = "80.495";
+        Assert.Equal(new[] { "10,673,637", "10,464,350", "10,255,063" }, Results(app));
     }
 
     [Fact]
