@@ -47,7 +47,7 @@ namespace Fuse.Controls
 		public Font Font;
 	}
 
-	public enum TextAlignment { Left, Center, Right }
+	public enum TextAlignment { Left, Right }
 
 	public enum TextInputHint { Default, Integer, Decimal }
 

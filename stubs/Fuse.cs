@@ -119,7 +119,7 @@ namespace Fuse.Elements
 
 namespace Fuse.Layouts
 {
-	public enum Dock { Fill, Left, Top, Right, Bottom }
+	public enum Dock { Fill, Left, Top, Bottom }
 }
 
 namespace Fuse.iOS

@@ -15,7 +15,7 @@ namespace Uno
 namespace Uno.Platform.iOS
 {
 	public enum StatusBarStyle { Dark, Light }
-	public enum StatusBarAnimation { None, Fade, Slide }
+	public enum StatusBarAnimation { None, Slide }
 }
 
 namespace Uno.Collections
@@ -61,7 +61,7 @@ namespace Uno.UX
 		}
 	}
 
-	public enum Unit { Unspecified, Points, Pixels, Percent }
+	public enum Unit { Unspecified, Points }
 
 	public struct Size
 	{
