@@ -48,36 +48,36 @@ public class MainView : Fuse.App
         // Selectors are interned once here and shared by every instance. "Value" in __selector1 is
         // reused for all switch, trigger and text-input Value properties, so those property
         // wrappers need no selector of their own.
-        __selector0 = (Uno.UX.Selector)"IsVisible";
-        __selector1 = (Uno.UX.Selector)"Value";
-        __selector2 = (Uno.UX.Selector)"Active";
-        __selector3 = (Uno.UX.Selector)"IsEnabled";
-        __selector4 = (Uno.UX.Selector)"statusBarConfig";
-        __selector5 = (Uno.UX.Selector)"showMenu";
-        __selector6 = (Uno.UX.Selector)"menuButton";
-        __selector7 = (Uno.UX.Selector)"statusBarBackground";
-        __selector8 = (Uno.UX.Selector)"content";
-        __selector9 = (Uno.UX.Selector)"basicVal";
-        __selector10 = (Uno.UX.Selector)"moneyToText";
-        __selector11 = (Uno.UX.Selector)"text2";
-        __selector12 = (Uno.UX.Selector)"stateGroup";
-        __selector13 = (Uno.UX.Selector)"redState";
-        __selector14 = (Uno.UX.Selector)"blueState";
-        __selector15 = (Uno.UX.Selector)"greenState";
-        __selector16 = (Uno.UX.Selector)"sw1";
-        __selector17 = (Uno.UX.Selector)"sw2";
-        __selector18 = (Uno.UX.Selector)"sw3";
-        __selector19 = (Uno.UX.Selector)"minPercentage";
-        __selector20 = (Uno.UX.Selector)"maxPercentage";
-        __selector21 = (Uno.UX.Selector)"maxPriceUx";
-        __selector22 = (Uno.UX.Selector)"avgPriceUx";
-        __selector23 = (Uno.UX.Selector)"minPriceUx";
-        __selector24 = (Uno.UX.Selector)"interchange";
-        __selector25 = (Uno.UX.Selector)"loggedInView";
-        __selector26 = (Uno.UX.Selector)"sidebar";
-        __selector27 = (Uno.UX.Selector)"profileButton";
-        __selector28 = (Uno.UX.Selector)"stickersButton";
-        __selector29 = (Uno.UX.Selector)"addButton";
+        __selector0 = "IsVisible";
+        __selector1 = "Value";
+        __selector2 = "Active";
+        __selector3 = "IsEnabled";
+        __selector4 = "statusBarConfig";
+        __selector5 = "showMenu";
+        __selector6 = "menuButton";
+        __selector7 = "statusBarBackground";
+        __selector8 = "content";
+        __selector9 = "basicVal";
+        __selector10 = "moneyToText";
+        __selector11 = "text2";
+        __selector12 = "stateGroup";
+        __selector13 = "redState";
+        __selector14 = "blueState";
+        __selector15 = "greenState";
+        __selector16 = "sw1";
+        __selector17 = "sw2";
+        __selector18 = "sw3";
+        __selector19 = "minPercentage";
+        __selector20 = "maxPercentage";
+        __selector21 = "maxPriceUx";
+        __selector22 = "avgPriceUx";
+        __selector23 = "minPriceUx";
+        __selector24 = "interchange";
+        __selector25 = "loggedInView";
+        __selector26 = "sidebar";
+        __selector27 = "profileButton";
+        __selector28 = "stickersButton";
+        __selector29 = "addButton";
         // The font is loaded once and registered under the key "Nanum". UX markup that names this
         // resource then gets the same instance that every text element below also assigns
         // directly.
